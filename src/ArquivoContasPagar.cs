@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ArquivoContasPagar
+    {
+        public int idArquivoContasPagar { get; set; }
+    }
+}

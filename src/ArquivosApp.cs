@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ArquivosApp
+    {
+        public int idArquivosApp { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ArquivosAppFiles
+    {
+        public int idArquivosAppFiles { get; set; }
+    }
+}

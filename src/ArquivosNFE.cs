@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ArquivosNFE
+    {
+        public int idArquivosNFE { get; set; }
+    }
+}

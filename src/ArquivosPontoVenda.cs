@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ArquivosPontoVenda
+    {
+        public int idArquivosPontoVenda { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class CupomFiscalVenda
+    {
+        public int idCupomFiscalVenda { get; set; }
+    }
+}

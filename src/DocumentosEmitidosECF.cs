@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class DocumentosEmitidosECF
+    {
+        public int idDocumentosEmitidosECF { get; set; }
+    }
+}

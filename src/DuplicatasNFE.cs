@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class DuplicatasNFE
+    {
+        public int idDuplicatasNFE { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class DuplicatasRecebimento
+    {
+        public int idDuplicatasRecebimento { get; set; }
+    }
+}

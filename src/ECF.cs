@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ECF
+    {
+        public int idECF { get; set; }
+    }
+}

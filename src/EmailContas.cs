@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class EmailContas
+    {
+        public int idEmailContas { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class EmpresaSinc
+    {
+        public int idEmpresaSinc { get; set; }
+    }
+}

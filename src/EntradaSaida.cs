@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class EntradaSaida
+    {
+        public int idEntradaSaida { get; set; }
+    }
+}

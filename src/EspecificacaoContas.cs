@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class EspecificacaoContas
+    {
+        public short idEspecificacaoContas { get; set; }
+    }
+}

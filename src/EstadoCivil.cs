@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class EstadoCivil
+    {
+        public int idEstadoCivil { get; set; }
+    }
+}

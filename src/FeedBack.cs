@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class FeedBack
+    {
+        public int idFeedBack { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class Feriados
+    {
+        public int idFeriados { get; set; }
+    }
+}

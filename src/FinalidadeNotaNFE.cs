@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class FinalidadeNotaNFE
+    {
+        public int idFinalidadeNotaNFE { get; set; }
+    }
+}

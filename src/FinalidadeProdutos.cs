@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class FinalidadeProdutos
+    {
+        public int idFinalidadeProdutos { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class FormaEmissaoNFE
+    {
+        public int idFormaEmissaoNFE { get; set; }
+    }
+}

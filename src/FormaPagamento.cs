@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class FormaPagamento
+    {
+        public int idFormaPagamento { get; set; }
+    }
+}

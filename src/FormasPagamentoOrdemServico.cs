@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class FormasPagamentoOrdemServico
+    {
+        public int idFormasPagamentoOrdemServico { get; set; }
+    }
+}

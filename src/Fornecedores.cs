@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class Fornecedores
+    {
+        public int idFornecedores { get; set; }
+    }
+}

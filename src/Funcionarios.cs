@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class Funcionarios
+    {
+        public int idFuncionarios { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class GrupoContas
+    {
+        public short idGrupoContas { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class GrupoFormaPagamento
+    {
+        public int idGrupoFormaPagamento { get; set; }
+    }
+}

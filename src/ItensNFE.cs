@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ItensNFE
+    {
+        public int idItensNFE { get; set; }
+    }
+}

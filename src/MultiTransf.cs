@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class MultiTransf
+    {
+        public int idMultiTransf { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class Municipios
+    {
+        public string codigoMunicipio { get; set; }
+    }
+}

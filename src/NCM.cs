@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class NCM
+    {
+        public string codigoNCM { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class NFE
+    {
+        public int idNFE { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class NaturezaOperacaoNFE
+    {
+        public int idNaturezaOperacaoNFE { get; set; }
+    }
+}

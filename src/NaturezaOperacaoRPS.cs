@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class NaturezaOperacaoRPS
+    {
+        public int idNaturezaOperacaoRPS { get; set; }
+    }
+}

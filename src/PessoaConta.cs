@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class PessoaConta
+    {
+        public int idPessoaConta { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class PessoaFisica
+    {
+        public int idPessoaFisica { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class PessoaImagens
+    {
+        public int idPessoaImagens { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class PessoaJuridica
+    {
+        public int idPessoaJuridica { get; set; }
+    }
+}

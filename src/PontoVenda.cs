@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class PontoVenda
+    {
+        public int idPontoVenda { get; set; }
+    }
+}

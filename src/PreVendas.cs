@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class PreVendas
+    {
+        public long idPreVendas { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class Produtos
+    {
+        public int idProdutos { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class RPS
+    {
+        public int idRPS { get; set; }
+    }
+}

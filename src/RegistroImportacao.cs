@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class RegistroImportacao
+    {
+        public int idRegistroImportacao { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class RelacaoReducoesZ
+    {
+        public int idRelacaoReducoesZ { get; set; }
+    }
+}

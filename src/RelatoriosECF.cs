@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class RelatoriosECF
+    {
+        public int idRelatoriosECF { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class SITEF
+    {
+        public int idSITEF { get; set; }
+    }
+}

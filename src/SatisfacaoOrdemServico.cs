@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class SatisfacaoOrdemServico
+    {
+        public int idSatisfacaoOrdemServico { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ServicosISSQN
+    {
+        public int codigoServicosISSQN { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class ServicosOrdemServico
+    {
+        public int idServicosOrdemServico { get; set; }
+    }
+}

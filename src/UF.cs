@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class UF
+    {
+        public string codigoUF { get; set; }
+    }
+}

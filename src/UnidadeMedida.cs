@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class UnidadeMedida
+    {
+        public string codigoUnidade { get; set; }
+    }
+}

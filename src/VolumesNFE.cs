@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class VolumesNFE
+    {
+        public int idVolumesNFE { get; set; }
+    }
+}

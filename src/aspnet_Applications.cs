@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class aspnet_Applications
+    {
+        public System.Guid ApplicationId { get; set; }
+    }
+}

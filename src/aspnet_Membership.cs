@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class aspnet_Membership
+    {
+        public int idaspnet_Membership { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class aspnet_Paths
+    {
+        public int idaspnet_Paths { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class aspnet_PersonalizationAllUsers
+    {
+        public int idaspnet_PersonalizationAllUsers { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class vwSitef
+    {
+        public int idvwSitef { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImportadorDBF
+{
+    public class vwTEFDial
+    {
+        public int idvwTEFDial { get; set; }
+    }
+}
