@@ -14,6 +14,7 @@ namespace ImportadorDBF
             Application.EnableVisualStyles();
             // This must run before any window is created, otherwise it throws.
             Application.SetCompatibleTextRenderingDefault(false);
+            Modelo.Gerar();
             Application.Run(new Form1());
         }
     }
