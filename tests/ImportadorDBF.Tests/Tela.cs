@@ -5,15 +5,18 @@ namespace ImportadorDBF.Tests
 {
     /// <summary>
     /// Gives the window tests an X display: where DISPLAY is unset, starts an Xvfb (Debian's
-    /// xvfb) that ends with its last client, and points DISPLAY at it.
+    /// xvfb) and points DISPLAY at it. A shell ends the Xvfb when this process closes its input.
     /// </summary>
     static class Tela
     {
+        // Held so that the input of the shell stays open until this process ends.
+        private static Process xvfb;
+
         public static void Garantir()
         {
             if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
                 return;
-            var xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp -terminate")
+            xvfb = Process.Start(new ProcessStartInfo("sh", "-c \"Xvfb -displayfd 1 -nolisten tcp & read fim; kill $!\"")
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
