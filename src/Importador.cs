@@ -50,16 +50,13 @@ namespace ImportadorDBF
                     {
                         if (destinos[c] == null)
                             continue;
-                        Type tipo = destinos[c].PropertyType;
                         object valor = registro.Value[c];
+                        // A new entity's properties hold null or their type's default already.
                         if (valor == null)
-                        {
-                            if (!tipo.IsValueType || Nullable.GetUnderlyingType(tipo) != null)
-                                destinos[c].SetValue(entidade, null);
                             continue;
-                        }
                         try
                         {
+                            Type tipo = destinos[c].PropertyType;
                             Type alvo = Nullable.GetUnderlyingType(tipo) ?? tipo;
                             valor = alvo == typeof(Guid) ? Guid.Parse(valor.ToString()) : Convert.ChangeType(valor, alvo, CultureInfo.InvariantCulture);
                         }
