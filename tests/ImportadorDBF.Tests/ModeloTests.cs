@@ -1,7 +1,5 @@
 using System;
-using System.Data.Entity;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 // The tests share the database file Dados.db in the output folder.
@@ -19,8 +17,7 @@ namespace ImportadorDBF.Tests
         [Fact]
         public void CadaConjuntoRespondeAUmaConsulta()
         {
-            var conjuntos = typeof(DadosEntities).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)).ToList();
+            var conjuntos = Modelo.Conjuntos().ToList();
             Assert.Equal(181, conjuntos.Count);
             using (var db = new DadosEntities())
             {
