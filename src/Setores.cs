@@ -7,10 +7,6 @@ namespace ImportadorDBF
     /// </summary>
     public class Setores
     {
-        private int idSetores1;
-        private string descricao1;
-        private ICollection<Funcionarios> funcionarios;
-
         /// <summary>
         /// Starts the collection empty so a new sector can take employees at once.
         /// </summary>
@@ -19,10 +15,10 @@ namespace ImportadorDBF
             this.Funcionarios = new HashSet<Funcionarios>();
         }
 
-        public int idSetores { get => idSetores1; set => idSetores1 = value; }
-        public string descricao { get => descricao1; set => descricao1 = value; }
+        public int idSetores { get; set; }
+        public string descricao { get; set; }
 
-        public virtual ICollection<Funcionarios> Funcionarios { get => funcionarios; set => funcionarios = value; }
+        public virtual ICollection<Funcionarios> Funcionarios { get; set; }
 
     }
 }

@@ -7,10 +7,6 @@ namespace ImportadorDBF
     /// </summary>
     public class Sexo
     {
-        private int codigoSexo1;
-        private string nome1;
-        private ICollection<PessoaFisica> pessoaFisica;
-
         /// <summary>
         /// Empty rather than null so PessoaFisica can be added to directly.
         /// </summary>
@@ -19,10 +15,10 @@ namespace ImportadorDBF
             this.PessoaFisica = new HashSet<PessoaFisica>();
         }
 
-        public int codigoSexo { get => codigoSexo1; set => codigoSexo1 = value; }
-        public string nome { get => nome1; set => nome1 = value; }
+        public int codigoSexo { get; set; }
+        public string nome { get; set; }
 
-        public virtual ICollection<PessoaFisica> PessoaFisica { get => pessoaFisica; set => pessoaFisica = value; }
+        public virtual ICollection<PessoaFisica> PessoaFisica { get; set; }
 
     }
 }
